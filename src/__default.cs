@@ -19,7 +19,7 @@ namespace _module {
     public static void Main()
     {
       char[] a;
-      char[] word = new char[(int)(new BigInteger(6))];
+      char[] word = new char[6];
       word[0] = 'c';
       word[1] = 'h';
       word[2] = 'e';
