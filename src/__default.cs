@@ -6,7 +6,7 @@ namespace _module {
     public static void firste(char[] a, out BigInteger c)
     {
       c = BigInteger.Zero;
-      for (BigInteger i = new BigInteger(0); i < new BigInteger((a).Length); i++) {
+      for (BigInteger i = BigInteger.Zero; i < new BigInteger((a).Length); i++) {
         if ((a)[(int)((i))] == ('e')) {
           c = i;
           return ;
@@ -14,7 +14,7 @@ namespace _module {
       }
       // Reached only when no element equals 'e', including an empty array, so the result is minus
       // one.
-      c = (new BigInteger(0)) - (new BigInteger(1));
+      c = BigInteger.MinusOne;
     }
     public static void Main()
     {
